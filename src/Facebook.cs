@@ -7,12 +7,12 @@ public class Facebook : UnityEngine.MonoBehaviour {
     public Facebook() {}
     public virtual void OnGUI() {
         UnityEngine.GUI.skin = skin;
-        if (window == 0) UnityEngine.GUI.Box(new UnityEngine.Rect((float)0, (float)0, (float)UnityEngine.Screen.width, (float)UnityEngine.Screen.height), string.Empty, style);
+        if (window == 0) UnityEngine.GUI.Box(new UnityEngine.Rect(0, 0, UnityEngine.Screen.width, UnityEngine.Screen.height), string.Empty, style);
         if (window == 0) {
             // Called after the backdrop so the box fills the real screen in pixels, while the
             // button below uses 480x320 reference coordinates.
             AutoResize(480, 320);
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)160, (float)280, (float)80, (float)25), string.Empty, link)) UnityEngine.Application.OpenURL("https://www.socialpage.example/pages/Sample-Studio/1000000000000000");
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect(160, 280, 80, 25), string.Empty, link)) UnityEngine.Application.OpenURL("https://www.socialpage.example/pages/Sample-Studio/1000000000000000");
         }
     }
     public static void AutoResize(int screenWidth, int screenHeight) {
